@@ -12,7 +12,7 @@ namespace Lanmevia
         }
 
         public static T GetRandomWithChance<T>(Dictionary<T, int> objectChanceMap) {
-            var total = objectChanceMap.Values.ToList().Sum();
+            var total = objectChanceMap.Values.Sum();
             // Integer Range excludes total, so rng is 0..total-1 and a weight-5 item covers five
             // values.
             var rng = UnityEngine.Random.Range(0, total);
